@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// listed component type inherits them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps UnityEngine.Object's == operator and the two-argument invoker shape that graph
