@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine, which no registry serves: only the members this project's
-// scripts name. Object's operators compare references, as the AOT stubs' comments describe.
+// scripts name. Nothing here destroys an object, so Object's operators reduce to reference
+// checks: == and != compare references, and bool is true for any object that is not null.
 namespace UnityEngine
 {
 	public class Object
