@@ -31,9 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// with those types, so a runtime call goes through this closed generic. Closing it
 			// over Shadow instead would leave that one uncompiled.
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			// Shadow converts implicitly to UnityEngine.Object, so no cast is needed here. The
-			// other stubs cast explicitly, and both forms reach the same overload of the same
-			// closed type.
+			// Shadow converts implicitly to UnityEngine.Object, so no cast is needed here.
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			// The zero-argument overload is referenced too, so both Invoke overloads of this
 			// closed type are compiled. Keep both calls when editing or adding a stub.
@@ -54,9 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The operator takes one operand and returns a bool, so the invoker is closed over
 			// UnityEngine.Object and Boolean only.
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			// The cast states the operator's declared parameter type and matches the first type
-			// argument of the invoker.
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			// As in the inequality stub, the zero-argument overload is named so it is compiled for
 			// this closed type as well.
 			static_op_Implicit.Invoke(null);
@@ -77,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This closed generic is identical in every equality and inequality stub in the file.
 			// Only the operand type on the preceding lines differs from one stub to the next.
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -88,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.UIElements.PanelEventHandler arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -102,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.UIElements.PanelRaycaster arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -113,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.UIElements.PanelRaycaster arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -124,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.UIElements.PanelRaycaster arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -137,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.EventSystem arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -148,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.EventSystem arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -159,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.EventSystem arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -172,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.EventTrigger arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -183,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.EventTrigger arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -194,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.EventTrigger arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -209,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseInput arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -220,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseInput arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -231,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseInput arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -246,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseInputModule arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -257,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseInputModule arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -268,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseInputModule arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -278,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.PointerInputModule arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -289,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.PointerInputModule arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -300,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.PointerInputModule arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -310,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.StandaloneInputModule arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -321,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.StandaloneInputModule arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -332,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.StandaloneInputModule arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -346,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseRaycaster arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -357,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseRaycaster arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -368,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.BaseRaycaster arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -378,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.Physics2DRaycaster arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -389,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.Physics2DRaycaster arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -400,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.Physics2DRaycaster arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -410,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.PhysicsRaycaster arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -421,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.PhysicsRaycaster arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -432,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.PhysicsRaycaster arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -445,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.UIBehaviour arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -456,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.UIBehaviour arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -467,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.EventSystems.UIBehaviour arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -481,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextContainer arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -492,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextContainer arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -503,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextContainer arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -516,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextMeshPro arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -527,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextMeshPro arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -538,7 +534,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextMeshPro arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -551,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextMeshProUGUI arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -562,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextMeshProUGUI arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -573,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TextMeshProUGUI arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -587,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Asset arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -598,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Asset arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -609,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Asset arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -622,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_ColorGradient arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -633,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_ColorGradient arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -644,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_ColorGradient arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -657,7 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Dropdown arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -668,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Dropdown arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 
@@ -679,7 +675,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Dropdown arg1 = null;
 			var res_static_op_Inequality = (arg0 != arg1);
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Inequality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
 		}
 
@@ -692,7 +688,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_FontAsset arg0 = null;
 			var res_static_op_Implicit = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			static_op_Implicit.Invoke(null, (UnityEngine.Object)arg0);
+			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
 		}
 
@@ -703,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_FontAsset arg1 = null;
 			var res_static_op_Equality = (arg0 == arg1);
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-			static_op_Equality.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
 		}
 	}
