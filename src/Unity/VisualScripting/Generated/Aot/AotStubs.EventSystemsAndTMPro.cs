@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This binds to the inequality operator inherited from UnityEngine.Object. The invoker
 			// below is closed over that operator's signature, not over Shadow. The result is never
 			// read; the line exists only to reference the operator.
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			// The type arguments are the operator's declared parameter and return types:
 			// UnityEngine.Object, UnityEngine.Object and Boolean. Reflection reports the operator
 			// with those types, so a runtime call goes through this closed generic. Closing it
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.UIElements.PanelEventHandler arg0 = null;
 			// The cast resolves to UnityEngine.Object's implicit bool operator. For the null here
 			// it yields false, but the value is never used.
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			// The operator takes one operand and returns a bool, so the invoker is closed over
 			// UnityEngine.Object and Boolean only.
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.UIElements.PanelEventHandler arg1 = null;
 			// This binds to the equality operator inherited from UnityEngine.Object. Both operands
 			// must be typed as the component so the expression is checked against that type.
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			// This closed generic is identical in every equality and inequality stub in the file.
 			// Only the operand type on the preceding lines differs from one stub to the next.
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.UIElements.PanelEventHandler arg0 = null;
 			UnityEngine.UIElements.PanelEventHandler arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			UnityEngine.UIElements.PanelRaycaster arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.UIElements.PanelRaycaster arg0 = null;
 			UnityEngine.UIElements.PanelRaycaster arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.UIElements.PanelRaycaster arg0 = null;
 			UnityEngine.UIElements.PanelRaycaster arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
 			UnityEngine.EventSystems.EventSystem arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.EventSystem arg0 = null;
 			UnityEngine.EventSystems.EventSystem arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.EventSystem arg0 = null;
 			UnityEngine.EventSystems.EventSystem arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			UnityEngine.EventSystems.EventTrigger arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.EventTrigger arg0 = null;
 			UnityEngine.EventSystems.EventTrigger arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.EventTrigger arg0 = null;
 			UnityEngine.EventSystems.EventTrigger arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
 			UnityEngine.EventSystems.BaseInput arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.BaseInput arg0 = null;
 			UnityEngine.EventSystems.BaseInput arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.BaseInput arg0 = null;
 			UnityEngine.EventSystems.BaseInput arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
 			UnityEngine.EventSystems.BaseInputModule arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.BaseInputModule arg0 = null;
 			UnityEngine.EventSystems.BaseInputModule arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.BaseInputModule arg0 = null;
 			UnityEngine.EventSystems.BaseInputModule arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
 			UnityEngine.EventSystems.PointerInputModule arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.PointerInputModule arg0 = null;
 			UnityEngine.EventSystems.PointerInputModule arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.PointerInputModule arg0 = null;
 			UnityEngine.EventSystems.PointerInputModule arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
 			UnityEngine.EventSystems.StandaloneInputModule arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.StandaloneInputModule arg0 = null;
 			UnityEngine.EventSystems.StandaloneInputModule arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.StandaloneInputModule arg0 = null;
 			UnityEngine.EventSystems.StandaloneInputModule arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
 			UnityEngine.EventSystems.BaseRaycaster arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.BaseRaycaster arg0 = null;
 			UnityEngine.EventSystems.BaseRaycaster arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.BaseRaycaster arg0 = null;
 			UnityEngine.EventSystems.BaseRaycaster arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
 			UnityEngine.EventSystems.Physics2DRaycaster arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.Physics2DRaycaster arg0 = null;
 			UnityEngine.EventSystems.Physics2DRaycaster arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.Physics2DRaycaster arg0 = null;
 			UnityEngine.EventSystems.Physics2DRaycaster arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
 			UnityEngine.EventSystems.PhysicsRaycaster arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.PhysicsRaycaster arg0 = null;
 			UnityEngine.EventSystems.PhysicsRaycaster arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.PhysicsRaycaster arg0 = null;
 			UnityEngine.EventSystems.PhysicsRaycaster arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 		{
 			UnityEngine.EventSystems.UIBehaviour arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.UIBehaviour arg0 = null;
 			UnityEngine.EventSystems.UIBehaviour arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EventSystems.UIBehaviour arg0 = null;
 			UnityEngine.EventSystems.UIBehaviour arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextContainer_op_Implicit()
 		{
 			TMPro.TextContainer arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextContainer arg0 = null;
 			TMPro.TextContainer arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextContainer arg0 = null;
 			TMPro.TextContainer arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
 			TMPro.TextMeshPro arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshPro arg0 = null;
 			TMPro.TextMeshPro arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshPro arg0 = null;
 			TMPro.TextMeshPro arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 			TMPro.TextMeshProUGUI arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -556,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshProUGUI arg0 = null;
 			TMPro.TextMeshProUGUI arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshProUGUI arg0 = null;
 			TMPro.TextMeshProUGUI arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
 			TMPro.TMP_Asset arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -592,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Asset arg0 = null;
 			TMPro.TMP_Asset arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Asset arg0 = null;
 			TMPro.TMP_Asset arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -616,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 			TMPro.TMP_ColorGradient arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ColorGradient arg0 = null;
 			TMPro.TMP_ColorGradient arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -638,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ColorGradient arg0 = null;
 			TMPro.TMP_ColorGradient arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
 			TMPro.TMP_Dropdown arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Dropdown arg0 = null;
 			TMPro.TMP_Dropdown arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Dropdown arg0 = null;
 			TMPro.TMP_Dropdown arg1 = null;
-			var res_static_op_Inequality = (arg0 != arg1);
+			_ = arg0 != arg1;
 			var static_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Inequality.Invoke(null, arg0, arg1);
 			static_op_Inequality.Invoke(null);
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 			TMPro.TMP_FontAsset arg0 = null;
-			var res_static_op_Implicit = (bool)arg0;
+			_ = (bool)arg0;
 			var static_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			static_op_Implicit.Invoke(null, arg0);
 			static_op_Implicit.Invoke(null);
@@ -697,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_FontAsset arg0 = null;
 			TMPro.TMP_FontAsset arg1 = null;
-			var res_static_op_Equality = (arg0 == arg1);
+			_ = arg0 == arg1;
 			var static_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			static_op_Equality.Invoke(null, arg0, arg1);
 			static_op_Equality.Invoke(null);
