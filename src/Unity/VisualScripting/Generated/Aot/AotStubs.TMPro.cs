@@ -29,13 +29,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // and a Boolean result. Ahead-of-time builds cannot create such a type at run time, so
             // it has to appear in compiled code. A null member is passed because the instance is
             // never used for real work.
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             // This overload takes the target plus both operands, which keeps the typed
             // two-argument invoke path in the build.
-            m0.Invoke(null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             // This overload takes only the target and keeps the argument-array invoke path as
             // well. Both calls are referenced so that either path a graph uses is present.
-            m0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is a one-parameter invoker with a Boolean result, matching the conversion's
             // signature rather than the two-operand comparison.
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator referenced.
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -168,9 +168,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -437,9 +437,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             var _ = (Boolean)exists;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, exists);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -464,9 +464,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs == rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var _ = lhs != rhs;
 
-            var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            m0.Invoke(null, lhs, rhs);
-            m0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, lhs, rhs);
+            invoker.Invoke(null);
         }
     }
 }
