@@ -75,12 +75,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = arg0;
 			// The one-argument shape <Object, bool> matches the conversion's single operand and
 			// its bool result.
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
 			// The target is left default because the conversion is static, and arg0 references the
 			// typed Invoke overload.
-			staticopTrue.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default, arg0);
 			// Covers the target-only Invoke overload for the <Object, bool> instantiation as well.
-			staticopTrue.Invoke(default);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -403,9 +403,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -499,9 +499,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -563,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			bool result = arg0;
-			var staticopTrue = new StaticFunctionInvoker<Object, bool>(null);
-			staticopTrue.Invoke(default, arg0);
-			staticopTrue.Invoke(default);
+			var staticop_Implicit = new StaticFunctionInvoker<Object, bool>(null);
+			staticop_Implicit.Invoke(default, arg0);
+			staticop_Implicit.Invoke(default);
 		}
 
 		[Preserve]
